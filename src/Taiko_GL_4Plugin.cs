@@ -32,6 +32,7 @@ namespace SymeVex.Taiko_GL_4 {
         }
         #endregion
         #region Variables
+        internal static new ManualLogSource Logger;
 
 
 
